@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class loadgame : MonoBehaviour
+{
+    public void OnMouseDown()
+    {
+        // Only the object named "start" loads the scene; other names ignore the click.
+        if (((UnityEngine.Object) this).name == "start")
+        {
+            Application.LoadLevel("Game");
+        }
+    }
+
+    public void Main()
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class loadmenu : MonoBehaviour
+{
+    public void OnMouseDown()
+    {
+        // Only reacts on the object named "menu"; the check is case-sensitive.
+        if (((UnityEngine.Object) this).name == "menu")
+        {
+            Application.LoadLevel("Menu");
+        }
+    }
+
+    public void Main()
+    {
+    }
+}
