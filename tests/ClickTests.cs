@@ -13,10 +13,10 @@ public class ClickTests
     {
         var output = new StringWriter();
         Console.SetOut(output);
-        foreach (var name in new[] { objectName.ToUpper(), objectName })
-        {
-            typeof(retry).Assembly.EntryPoint.Invoke(null, new object[] { new[] { script, name } });
-        }
+        var program = typeof(retry).Assembly.EntryPoint;
+        program.Invoke(null, new object[] { new[] { script, objectName.ToUpper() } });
+        Assert.Equal("", output.ToString());
+        program.Invoke(null, new object[] { new[] { script, objectName } });
         Assert.Equal("Loaded level " + level + Environment.NewLine, output.ToString());
     }
 }
