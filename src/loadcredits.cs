@@ -8,7 +8,7 @@ public class loadcredits : MonoBehaviour
     {
         // Only reacts when this component sits on the object named "logo"; renaming it disables
         // the click.
-        if (((UnityEngine.Object) this).name == "logo")
+        if (name == "logo")
         {
             Application.LoadLevel("Credits");
         }

@@ -7,7 +7,7 @@ public class loadgame : MonoBehaviour
     public void OnMouseDown()
     {
         // Only the object named "start" loads the scene; other names ignore the click.
-        if (((UnityEngine.Object) this).name == "start")
+        if (name == "start")
         {
             Application.LoadLevel("Game");
         }

@@ -7,7 +7,7 @@ public class loadmenu : MonoBehaviour
     public void OnMouseDown()
     {
         // Only reacts on the object named "menu"; the check is case-sensitive.
-        if (((UnityEngine.Object) this).name == "menu")
+        if (name == "menu")
         {
             Application.LoadLevel("Menu");
         }

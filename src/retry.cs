@@ -7,7 +7,7 @@ public class retry : MonoBehaviour
     public void OnMouseDown()
     {
         // Only the object named "retry" reloads the game scene, restarting play from scratch.
-        if (((UnityEngine.Object) this).name == "retry")
+        if (name == "retry")
         {
             Application.LoadLevel("Game");
         }
